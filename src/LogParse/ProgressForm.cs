@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -32,8 +33,8 @@ namespace GVLog.LogParse
             this.Show();
             try
             {
-                // Only names of exactly twelve characters plus .html are picked up, matching the
-                // yyyyMMddHHmm parse below.
+                // Each ? also matches no character, so shorter names come through too; the
+                // yyyyMMddHHmm parse below skips any name that is not a date.
                 String[] files = Directory.GetFiles(logPath + "/Chat/", "????????????.html");
                 progressBar1.Maximum = files.Length;
                 maxFile.Text = files.Length.ToString();
@@ -45,16 +46,17 @@ namespace GVLog.LogParse
                     // Lets the stop click be handled between files.
                     Application.DoEvents();
                     DataRow log = data.log.Rows.Find(fileName.Text);
+                    DateTime playDate;
                     // Files already in the log table are skipped, so rerunning update does not
                     // count them twice.
-                    if (log == null)
+                    if (log == null &&
+                        DateTime.TryParseExact(
+                            fileName.Text.Substring(0, fileName.Text.IndexOf('.')),
+                            "yyyyMMddHHmm", null, DateTimeStyles.None, out playDate))
                     {
                         log = data.log.NewRow();
                         log["filename"] = fileName.Text;
-                        log["playDate"] =
-                            DateTime.ParseExact(
-                                fileName.Text.Substring(0, fileName.Text.IndexOf('.')),
-                                "yyyyMMddHHmm", null);
+                        log["playDate"] = playDate;
                         data.log.Rows.Add(log);
 
                         DataRow global;
@@ -96,8 +98,11 @@ namespace GVLog.LogParse
             {
                 MessageBox.Show(e.Message);
             }
-            // Closes on both normal completion and a missing folder.
-            this.Close();
+            finally
+            {
+                // Closes however the read ends, even when a line fails to parse.
+                this.Close();
+            }
         }
 
         private void stop_Click(object sender, EventArgs e)

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using GVLog.LogParse;
 using Xunit;
 
@@ -64,6 +66,8 @@ namespace GVLog.Tests
                 "太郎さん、ようこそ",
                 "リスボンの街に2000000000㌦投資しました",
                 "ワインを生産しました");
+            // The wildcard lets a shorter name through; a name that is no date is not read.
+            write("memo", Encoding.GetEncoding("Shift_JIS"), "ワインを7生産しました");
 
             form.readButton.PerformClick();
 
@@ -81,6 +85,16 @@ namespace GVLog.Tests
             Assert.Equal(2000000000L, find(log.invest, "リスボン", "不明")["total"]);
             Assert.Equal(3, log.status.Rows.Count);
             Assert.Equal(0, find(log.status, "花子")["釣り"]);
+        }
+
+        [Fact]
+        public void readClosesTheProgressWindowWhenALineFailsToParse()
+        {
+            write("202601011200", Encoding.GetEncoding("Shift_JIS"), "ワインをたくさん生産しました");
+
+            Assert.Throws<FormatException>(() => form.readButton.PerformClick());
+
+            Assert.Empty(Application.OpenForms.OfType<ProgressForm>());
         }
 
         [Fact]
