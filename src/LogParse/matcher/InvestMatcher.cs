@@ -21,7 +21,6 @@ namespace GVLog.LogParse.matcher
 
         protected override void calcInfo(Log data, System.Data.DataRow status, Info info)
         {
-            System.Data.DataColumn[] pkey = data.invest.PrimaryKey;
             object[] key = { info.name, status["player"] };
             System.Data.DataRow call = data.invest.Rows.Find(key);
             if (call == null)

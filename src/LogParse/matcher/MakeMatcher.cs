@@ -28,7 +28,6 @@ namespace GVLog.LogParse.matcher
 
         protected override void calcInfo(Log data, System.Data.DataRow status, Info info)
         {
-            System.Data.DataColumn[] pkey = data.make.PrimaryKey;
             object[] key = { info.name, status["player"] };
             System.Data.DataRow call = data.make.Rows.Find(key);
             if (call == null)
