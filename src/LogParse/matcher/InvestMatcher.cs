@@ -22,20 +22,20 @@ namespace GVLog.LogParse.matcher
         protected override void calcInfo(Log data, System.Data.DataRow status, Info info)
         {
             object[] key = { info.name, status["player"] };
-            System.Data.DataRow call = data.invest.Rows.Find(key);
-            if (call == null)
+            System.Data.DataRow row = data.invest.Rows.Find(key);
+            if (row == null)
             {
-                call = data.invest.NewRow();
-                call["player"] = status["player"];
-                call["city"] = info.name;
-                call["count"] = 0;
-                call["total"] = 0;
-                data.invest.Rows.Add(call);
+                row = data.invest.NewRow();
+                row["player"] = status["player"];
+                row["city"] = info.name;
+                row["count"] = 0;
+                row["total"] = 0;
+                data.invest.Rows.Add(row);
             }
-            call["count"] = (int)call["count"] + 1;
+            row["count"] = (int)row["count"] + 1;
             // Stored as long, unlike production totals, so many large investments can sum past the
             // int range.
-            call["total"] = (long)call["total"] + info.num;
+            row["total"] = (long)row["total"] + info.num;
         }
     }
 }

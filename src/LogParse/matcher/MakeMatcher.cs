@@ -29,20 +29,20 @@ namespace GVLog.LogParse.matcher
         protected override void calcInfo(Log data, System.Data.DataRow status, Info info)
         {
             object[] key = { info.name, status["player"] };
-            System.Data.DataRow call = data.make.Rows.Find(key);
-            if (call == null)
+            System.Data.DataRow row = data.make.Rows.Find(key);
+            if (row == null)
             {
-                call = data.make.NewRow();
-                call["player"]   = status["player"];
-                call["name"]  = info.name;
-                call["count"] = 0;
-                call["total"] = 0;
-                data.make.Rows.Add(call);
+                row = data.make.NewRow();
+                row["player"]   = status["player"];
+                row["name"]  = info.name;
+                row["count"] = 0;
+                row["total"] = 0;
+                data.make.Rows.Add(row);
             }
             // count is the number of lines and total the summed quantities, e.g. lines of 5 and 3
             // give count 2, total 8.
-            call["count"] = (int)call["count"] + 1;
-            call["total"] = (int)call["total"] + info.num;
+            row["count"] = (int)row["count"] + 1;
+            row["total"] = (int)row["total"] + info.num;
         }
     }
 }
