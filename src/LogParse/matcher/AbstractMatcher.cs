@@ -20,9 +20,9 @@ namespace GVLog.LogParse.matcher
         /// 正規表現にマッチしたときは、独自の処理を実行して
         /// 後片付け済みの値を返す
         /// </summary>
-        /// <param name="parse">正規表現にマッチしたログ</param>
+        /// <param name="parts">正規表現にマッチしたログ</param>
         /// <returns>独自の処理を実行して後片付け済みの値</returns>
-        protected abstract Info parse(String parse);
+        protected abstract Info parse(String parts);
 
         public AbstractMatcher(String match)
         {
